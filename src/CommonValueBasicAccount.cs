@@ -1,0 +1,17 @@
+namespace Solvemex.CampusErp.Ef.Common.Infrastructure.Entities;
+
+public partial class CommonValueBasicAccount
+{
+    /// <summary>
+    /// A name and value setting for basic accounts. Name is required, and Value is nullable.
+    /// </summary>
+    public int CommonValueBasicAccountId { get; set; }
+
+    public int? SchoolUniqueId { get; set; }
+
+    public string Name { get; set; } = null!;
+
+    public string? Value { get; set; }
+
+    public int? InstituteUniqueId { get; set; }
+}
