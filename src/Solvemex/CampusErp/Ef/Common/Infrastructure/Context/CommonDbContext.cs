@@ -198,4 +198,15 @@ public partial class CommonDbContext : DbContext
     /// sets above, each mapped to its own table.
     /// </summary>
     public virtual DbSet<WhatsappMsg> WhatsappMsgs { get; set; }
+
+    /// <summary>
+    /// Declares the keys that EF Core's naming convention can't find: neither "AlumniId" nor
+    /// "PaymentChargesId" is the class name plus "Id".
+    /// </summary>
+    protected override void OnModelCreating(ModelBuilder modelBuilder)
+    {
+        modelBuilder.Entity<Alumnus>().HasKey(e => e.AlumniId);
+
+        modelBuilder.Entity<PaymentCharge>().HasKey(e => e.PaymentChargesId);
+    }
 }
